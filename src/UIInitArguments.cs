@@ -1,0 +1,19 @@
+using UnityEngine;
+
+/// <summary>
+/// Marker argument types; they add no fields and only select which frame opens.
+/// </summary>
+public class MineScoreFrameArguments : UIInitArguments
+{
+
+}
+
+public class MineRewardFrameArguments : UIInitArguments
+{
+
+}
+
+public class ChangeNameFrameArguments : UIInitArguments
+{
+
+}
