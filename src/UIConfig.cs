@@ -1,0 +1,8 @@
+/// <summary>
+/// The frames the UI manager opens.
+/// </summary>
+public enum UIConfig
+{
+    MineScoreFrame,
+    MineRewardFrame
+}
