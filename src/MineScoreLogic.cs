@@ -44,8 +44,7 @@ public class MineScoreLogic : MonoBehaviour
 
         // The chosen scene is stored under PreSceneID so it persists past this window.
         PlayerPrefs.SetInt("PreSceneID", sceneId);
-        GetAllMineScoreInfoEvent getAllScoreInfo = new GetAllMineScoreInfoEvent(sceneId);
-        EventDispatcher.Instance.DispatchEvent(getAllScoreInfo);
+        EventDispatcher.Instance.DispatchEvent(new GetAllMineScoreInfoEvent(sceneId));
     }
 
     public void OnCloseScoreFrame()
@@ -72,8 +71,6 @@ public class MineScoreLogic : MonoBehaviour
                 minetype = 4;
                 break;
         }
-        GoToMineEvent gotoEvent = new GoToMineEvent(minetype);
-
-        EventDispatcher.Instance.DispatchEvent(gotoEvent);
+        EventDispatcher.Instance.DispatchEvent(new GoToMineEvent(minetype));
     }
 }
